@@ -983,5 +983,18 @@ namespace MSR
 				}
 			}
 		}
+
+		/// <summary>
+		/// Types the caption of the clicked key at the caret of the text box that has the focus on
+		/// the form that owns the keyboard. Any other control gets nothing.
+		/// </summary>
+		private void _CKeyClick(object eventSender, System.EventArgs eventArgs)
+		{
+			TextBox target = (Owner == null ? null : Owner.ActiveControl) as TextBox;
+			if (target != null)
+			{
+				target.SelectedText = ((Button)eventSender).Text;
+			}
+		}
 	}
 }
