@@ -34,13 +34,13 @@ namespace MSR
         /// </summary>
         public static void KeyboardEnable()
         {
-            CmdPortWrite(0xF4);
+            DataPortWrite(0xF4);
             DataPortRead();
         }
 
         public static void KeyboardDisable()
         {
-            CmdPortWrite(0xF5);
+            DataPortWrite(0xF5);
             DataPortRead();
         }
 
@@ -78,9 +78,13 @@ namespace MSR
             int old;
             byte readbyte;
             old = Environment.TickCount;
-            // This wait has no timeout. It spins until status bits 0, 1, 5, 6 and 7 are all clear.
+            // Waits until status bits 0, 1, 5, 6 and 7 are all clear, and gives 0xFF after 500 ms.
             do
             {
+                if ((Environment.TickCount - old) > 500)
+                {
+                    return 0xFF;
+                }
             }
             while (!((CmdPortRead() & 0xE3) == 0));
             // The first 0x58 must be answered with 0xA0 before the second 0x58 is sent. The 500 ms
@@ -97,6 +101,10 @@ namespace MSR
             }
             do
             {
+                if ((Environment.TickCount - old) > 500)
+                {
+                    return 0xFF;
+                }
             }
             while (!((CmdPortRead() & 0xE3) == 0));
             DataPortWrite(0x58);

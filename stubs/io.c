@@ -3,10 +3,10 @@
  * device driver. It is built twice, as libIO32.so and libIO64.so, each with its own state.
  * It emulates the keyboard controller at ports 0x64 (status and commands) and 0x60 (data)
  * and the card reader behind it, as KeyboardComm drives them:
- *   - status 0x64 reads 0 (idle); data 0x60 reads the last byte put out since the last
- *     write to 0x60;
- *   - commands 0xF5/0xF4 disable/enable the keyboard (answer 0xFA), 0xA7/0xA8 disable/enable
- *     the mouse port, 0x20 puts out the command byte (bit 4: keyboard off, bit 5: mouse off);
+ *   - status 0x64 reads MSR_STATUS (default 0, idle); data 0x60 reads the last byte put out
+ *     since the last write to 0x60;
+ *   - commands 0xA7/0xA8 disable/enable the mouse port, 0x20 puts out the command byte
+ *     (bit 5: mouse off); the keyboard answers its commands 0xF5/0xF4 on 0x60 with 0xFA;
  *   - to the reader on 0x60: 0x58 gets 0xA0, the next 0x58 the version byte; 0x4B opens an
  *     EEPROM write, and it and the five nibbles after it (each plus 48: three of address,
  *     two of data) get 0xFA; the fifth stores the byte in the 4096-byte EEPROM.
@@ -63,19 +63,18 @@ static void reader(unsigned char data)
 
 unsigned short Inp32(unsigned short port)
 {
-    return port == 0x60 ? out : 0;
+    const char *status = getenv("MSR_STATUS");
+    return port == 0x60 ? out : status ? strtol(status, NULL, 0) : 0;
 }
 
 void Out32(unsigned short port, unsigned short data)
 {
     if (port == 0x60) {
-        out = 0;
+        out = data == 0xF4 || data == 0xF5 ? 0xFA : 0;
         reader((unsigned char)data);
         return;
     }
     switch (data) {
-    case 0xF5: command |= 0x10; out = 0xFA; break;
-    case 0xF4: command &= ~0x10; out = 0xFA; break;
     case 0xA7: command |= 0x20; break;
     case 0xA8: command &= ~0x20; break;
     case 0x20: out = command; break;

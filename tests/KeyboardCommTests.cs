@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace MSR.Tests
@@ -33,9 +34,21 @@ namespace MSR.Tests
         }
 
         [Fact]
-        public void HandshakeReturnsTheVersionAndASilentReaderFails()
+        public void HandshakeReturnsTheVersionAndFailsOnASilentReaderOrABusyController()
         {
             Assert.InRange(KeyboardComm.ReadByteKBPort(), 0x90, 0x9F);
+            // Status bit 0: an output byte that nobody reads.
+            Environment.SetEnvironmentVariable("MSR_STATUS", "1");
+            try
+            {
+                Task<byte> read = Task.Run(() => KeyboardComm.ReadByteKBPort());
+                Assert.True(read.Wait(5000));
+                Assert.Equal(0xFF, read.Result);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("MSR_STATUS", null);
+            }
             Environment.SetEnvironmentVariable("MSR_READER_SILENT", "1");
             try
             {
@@ -54,17 +67,24 @@ namespace MSR.Tests
         public void PortsFollowTheCallsInTheLibraryThatMX64Names(bool x64)
         {
             MainModule.mX64 = x64;
-            KeyboardComm.KeyboardDisable();
             KeyboardComm.PS2MouseDisable();
-            Assert.Equal(0x30, CommandByte(x64) & 0x30);
-            Assert.Equal(0, CommandByte(!x64) & 0x30);
+            KeyboardComm.KeyboardDisable();
+            Assert.Equal(0xFA, DataPort(x64));
+            Assert.Equal(0x20, CommandByte(x64) & 0x20);
+            Assert.Equal(0, CommandByte(!x64) & 0x20);
             KeyboardComm.KeyboardEnable();
+            Assert.Equal(0xFA, DataPort(x64));
             KeyboardComm.PS2MouseEnable();
-            Assert.Equal(0, CommandByte(x64) & 0x30);
+            Assert.Equal(0, CommandByte(x64) & 0x20);
         }
 
-        // Bit 4 of the controller's command byte is set while the keyboard is disabled, bit 5
-        // while the mouse port is.
+        // The keyboard's answer, 0xFA, stays on the data port until another byte is put out.
+        static int DataPort(bool x64)
+        {
+            return x64 ? KeyboardComm.Inp64(0x60) : KeyboardComm.Inp32(0x60);
+        }
+
+        // Bit 5 of the controller's command byte is set while the mouse port is disabled.
         static int CommandByte(bool x64)
         {
             if (x64)
