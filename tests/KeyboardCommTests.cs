@@ -69,19 +69,14 @@ namespace MSR.Tests
             MainModule.mX64 = x64;
             KeyboardComm.PS2MouseDisable();
             KeyboardComm.KeyboardDisable();
-            Assert.Equal(0xFA, DataPort(x64));
+            // The keyboard's answer, 0xFA, stays on the data port until another byte is put out.
+            Assert.Equal(0xFA, KeyboardComm.DataPortRead());
             Assert.Equal(0x20, CommandByte(x64) & 0x20);
             Assert.Equal(0, CommandByte(!x64) & 0x20);
             KeyboardComm.KeyboardEnable();
-            Assert.Equal(0xFA, DataPort(x64));
+            Assert.Equal(0xFA, KeyboardComm.DataPortRead());
             KeyboardComm.PS2MouseEnable();
             Assert.Equal(0, CommandByte(x64) & 0x20);
-        }
-
-        // The keyboard's answer, 0xFA, stays on the data port until another byte is put out.
-        static int DataPort(bool x64)
-        {
-            return x64 ? KeyboardComm.Inp64(0x60) : KeyboardComm.Inp32(0x60);
         }
 
         // Bit 5 of the controller's command byte is set while the mouse port is disabled.
