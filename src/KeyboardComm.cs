@@ -1,4 +1,3 @@
-using Microsoft.VisualBasic;
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -307,11 +306,11 @@ namespace MSR
             {
                 // Sends the address as three hex-digit characters, one per nibble, each as the
                 // digit value plus 48. Example: 0x1A3 gives 1, 10, 3, sent as 0x31, 0x3A, 0x33.
-                i = (int)Math.Round(Conversion.Int(mAdr / 256.0));
+                i = mAdr / 256;
                 Stat = OutKeyboardPort((byte)(i + 48));
                 if (Stat)
                 {
-                    i = (int)Math.Round(Conversion.Int((mAdr - (i * 256)) / 16.0));
+                    i = (mAdr - (i * 256)) / 16;
                     Stat = OutKeyboardPort((byte)(i + 48));
                 }
             }
@@ -324,7 +323,7 @@ namespace MSR
             {
                 // The data byte follows as two nibbles, high first, offset by 48 the same way.
                 // Example: 0x7C gives 0x37, 0x3C.
-                i = (int)Math.Round(Conversion.Int(mData / 16.0));
+                i = mData / 16;
                 Stat = OutKeyboardPort((byte)(i + 48));
             }
             if (Stat)

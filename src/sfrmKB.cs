@@ -3,8 +3,6 @@ namespace MSR
 	using System.Diagnostics;
 	using System.Runtime.CompilerServices;
 	using System.Windows.Forms;
-	using Microsoft.VisualBasic;
-	using Microsoft.VisualBasic.CompilerServices;
 
 	public partial class sfrmKB : Form
 	{
