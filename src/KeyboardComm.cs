@@ -74,9 +74,7 @@ namespace MSR
 
         public static byte ReadByteKBPort()
         {
-            int old;
-            byte readbyte;
-            old = Environment.TickCount;
+            int old = Environment.TickCount;
             // Waits until status bits 0, 1, 5, 6 and 7 are all clear, and gives 0xFF after 500 ms.
             do
             {
@@ -111,7 +109,7 @@ namespace MSR
             while (true)
             {
                 Application.DoEvents();
-                readbyte = DataPortRead();
+                byte readbyte = DataPortRead();
                 // Only 0x90–0x9F or 0xA1 count as a reply. Any other byte keeps polling until the
                 // 500 ms timeout, which returns 0xFF.
                 if (((readbyte >= 0x90) & (readbyte <= 0x9F)) | (readbyte == 0xA1))
@@ -171,16 +169,11 @@ namespace MSR
 
         public static byte CmdPortRead()
         {
-            byte result;
             if (MainModule.mX64)
             {
-                result = (byte)Inp64(0x64);
+                return (byte)Inp64(0x64);
             }
-            else
-            {
-                result = (byte)Inp32(0x64);
-            }
-            return result;
+            return (byte)Inp32(0x64);
         }
 
         public static void CmdPortWrite(ushort mCmd)
@@ -202,7 +195,6 @@ namespace MSR
         /// </summary>
         public static byte DataPortRead()
         {
-            byte result;
             //' Wait for command to be recieved
             var old = Environment.TickCount;
             while (true)
@@ -264,13 +256,9 @@ namespace MSR
 
             if (MainModule.mX64)
             {
-                result = (byte)Inp64(0x60);
+                return (byte)Inp64(0x60);
             }
-            else
-            {
-                result = (byte)Inp32(0x60);
-            }
-            return result;
+            return (byte)Inp32(0x60);
         }
 
         public static void DataPortWrite(ushort mData)
@@ -297,8 +285,6 @@ namespace MSR
             {
             }
             while (!((Environment.TickCount - old) > 10));
-            bool Result = true;
-
             // 0x4B opens the sequence and must come before the address and data nibbles.
             bool Stat = OutKeyboardPort(0x4B);
 
@@ -343,9 +329,9 @@ namespace MSR
                 PS2MouseEnable();
                 PS2MouseEnable();
                 Microsoft.VisualBasic.Interaction.MsgBox("Keyboard Communication Error !\r\n" + "Please disconnecttour PC keyboard from TMSR/MMSR \r\n" + "before excuting the Transmit command. ", Microsoft.VisualBasic.MsgBoxStyle.Critical);
-                Result = false;
+                return false;
             }
-            return Result;
+            return true;
         }
     }
 }
