@@ -112,7 +112,7 @@ namespace MSR
                 byte readbyte = DataPortRead();
                 // Only 0x90–0x9F or 0xA1 count as a reply. Any other byte keeps polling until the
                 // 500 ms timeout, which returns 0xFF.
-                if (((readbyte >= 0x90) & (readbyte <= 0x9F)) | (readbyte == 0xA1))
+                if (((readbyte >= 0x90) && (readbyte <= 0x9F)) || (readbyte == 0xA1))
                 {
                     return readbyte;
                 }
@@ -133,7 +133,7 @@ namespace MSR
                 byte rdData = CmdPortRead();
                 // The wait also ends when the status byte is exactly 0xFE, even if the mask bits
                 // are set.
-                if (((rdData & 0xE3) == 0) | (rdData == 0xFE))
+                if (((rdData & 0xE3) == 0) || (rdData == 0xFE))
                 {
                     break;
                 }
@@ -156,7 +156,7 @@ namespace MSR
             {
                 byte rdData = DataPortRead();
                 // 0xFE also counts as success here, so the caller sees true for either reply.
-                if ((rdData == 0xFA) | (rdData == 0xFE))
+                if ((rdData == 0xFA) || (rdData == 0xFE))
                 {
                     return true;
                 }
