@@ -125,7 +125,7 @@ namespace MSR
 
         public static bool OutKeyboardPort(byte mData)
         {
-            //' Wait until buffer is Empty
+            // Wait until buffer is Empty
             int old = Environment.TickCount;
             while (true)
             {
@@ -143,7 +143,7 @@ namespace MSR
                 }
             }
             old = Environment.TickCount;
-            //' keel even wachten
+            // keel even wachten
             do
             {
             }
@@ -195,7 +195,7 @@ namespace MSR
         /// </summary>
         public static byte DataPortRead()
         {
-            //' Wait for command to be recieved
+            // Wait for command to be recieved
             var old = Environment.TickCount;
             while (true)
             {
@@ -275,9 +275,9 @@ namespace MSR
 
         public static bool SendB(byte mData, ushort mAdr)
         {
-            //' Key (K) =>
-            //' 3 byte (2 nibble voor adres op EEPROM, 2 nibble voor gegevens)
-            //' Ack van EEPROM wordt er niet gewerkt.
+            // Key (K) =>
+            // 3 byte (2 nibble voor adres op EEPROM, 2 nibble voor gegevens)
+            // Ack van EEPROM wordt er niet gewerkt.
             int i;
             // A 10 ms pause comes before every transfer, so back-to-back calls are spaced out.
             int old = Environment.TickCount;
