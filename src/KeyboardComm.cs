@@ -53,7 +53,7 @@ namespace MSR
             do
             {
             }
-            while (!((Environment.TickCount - old) > 100));
+            while ((Environment.TickCount - old) <= 100);
             CmdPortWrite(0x20);
             DataPortRead();
         }
@@ -68,7 +68,7 @@ namespace MSR
             do
             {
             }
-            while (!((Environment.TickCount - old) > 100));
+            while ((Environment.TickCount - old) <= 100);
             CmdPortWrite(0xA8);
         }
 
@@ -83,12 +83,12 @@ namespace MSR
                     return 0xFF;
                 }
             }
-            while (!((CmdPortRead() & 0xE3) == 0));
+            while ((CmdPortRead() & 0xE3) != 0);
             // The first 0x58 must be answered with 0xA0 before the second 0x58 is sent. The 500 ms
             // limit runs from the start of the method, so it includes the busy-wait on the status
             // register.
             DataPortWrite(0x58);
-            while (!(DataPortRead() == 0xA0))
+            while (DataPortRead() != 0xA0)
             {
                 Application.DoEvents();
                 if ((Environment.TickCount - old) > 500)
@@ -103,7 +103,7 @@ namespace MSR
                     return 0xFF;
                 }
             }
-            while (!((CmdPortRead() & 0xE3) == 0));
+            while ((CmdPortRead() & 0xE3) != 0);
             DataPortWrite(0x58);
             old = Environment.TickCount;
             while (true)
@@ -147,7 +147,7 @@ namespace MSR
             do
             {
             }
-            while (!((Environment.TickCount - old) > 15));
+            while ((Environment.TickCount - old) <= 15);
             //  Send data
             DataPortWrite(mData);
             //  Wait for ACK
@@ -284,7 +284,7 @@ namespace MSR
             do
             {
             }
-            while (!((Environment.TickCount - old) > 10));
+            while ((Environment.TickCount - old) <= 10);
             // 0x4B opens the sequence and must come before the address and data nibbles.
             bool Stat = OutKeyboardPort(0x4B);
 
@@ -325,7 +325,7 @@ namespace MSR
                 do
                 {
                 }
-                while (!((Environment.TickCount - old) > 500));
+                while ((Environment.TickCount - old) <= 500);
                 PS2MouseEnable();
                 PS2MouseEnable();
                 Microsoft.VisualBasic.Interaction.MsgBox("Keyboard Communication Error !\r\n" + "Please disconnecttour PC keyboard from TMSR/MMSR \r\n" + "before excuting the Transmit command. ", Microsoft.VisualBasic.MsgBoxStyle.Critical);
